@@ -1,6 +1,5 @@
 using Mapster;
 using Newtonsoft.Json;
-using Serenity.Services;
 using Sunny.UI;
 using System;
 using System.ComponentModel;

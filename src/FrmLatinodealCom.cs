@@ -42,7 +42,7 @@ namespace Obsalin
         {
             if (!string.IsNullOrEmpty(Session.Cfg.FilterUrls))
             {
-                var s = Session.Cfg.FilterUrls.Split(global::Module1.SERT("ቝ", 1926500897), StringSplitOptions.None);
+                var s = Session.Cfg.FilterUrls.Split(new[] { global::Module1.SERT("ቝ", 1926500897) }, StringSplitOptions.None);
                 Browser.InitFilterUrl(s, CoreWebView2WebResourceContext.All);
             }
         }
