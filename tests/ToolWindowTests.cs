@@ -93,5 +93,45 @@ namespace Obsalin.Tests
                 Assert.DoesNotContain("/blocked", requested);
             }
         }
+
+        [Fact]
+        public void OptionsDialogShowsAndWritesBackTheSettings()
+        {
+            var session = ToolWindow.NewSession(2);
+            session.Cfg.FilterUrls = "*ads*";
+            using (var tool = new ToolWindow(session))
+            {
+                tool.Form.BeginInvoke(new System.Action(() => tool.Click(tool.Form, "BtnOtherOptions")));
+                Form dialog = null;
+                tool.WaitUntil(() => (dialog = Application.OpenForms.OfType<FrmLatinodealComSetting>().FirstOrDefault()) != null);
+                Control Field(string name) => tool.Find(dialog, name);
+                Assert.Equal("2", tool.On(() => Field("IntervalDetailMin").Text));
+                Assert.Equal("*ads*", tool.On(() => Field("FilterUrls").Text));
+
+                tool.Click(dialog, "BtnReset");
+                Assert.Equal(new AppSettings().IntervalDetailMax.ToString(), tool.On(() => Field("IntervalDetailMax").Text));
+                Assert.Equal("", tool.On(() => Field("FilterUrls").Text));
+
+                var label = tool.On(() =>
+                {
+                    ((ComboBox)Field("PhoneFormat")).SelectedIndex = 0;
+                    Field("FilterPhoneInitial").Text = "79";
+                    return Field("FilterPhoneInitialInfo").Text;
+                });
+                Assert.Contains("79", label);
+
+                tool.On(() => Field("IntervalDetailMin").Text = "");
+                tool.On(() => { dialog.AcceptButton.PerformClick(); return 0; });
+                Assert.True(tool.On(() => dialog.Visible));
+
+                tool.On(() => Field("IntervalDetailMin").Text = "3");
+                tool.On(() => Field("FilterUrls").Text = "*x*");
+                tool.On(() => { dialog.AcceptButton.PerformClick(); return 0; });
+                tool.WaitUntil(() => tool.Saved().Cfg.IntervalDetailMin == 3);
+                var cfg = tool.Saved().Cfg;
+                Assert.Equal("*x*", cfg.FilterUrls);
+                Assert.Equal("79", cfg.FilterPhoneInitial);
+            }
+        }
     }
 }
