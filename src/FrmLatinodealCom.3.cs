@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading.Tasks;
 using Newtonsoft.Json;
 using WebView2.DevTools.Dom;
 
