@@ -198,7 +198,7 @@ namespace Obsalin
             // 
             this.LblOptions.Font = new System.Drawing.Font("微软雅黑", 11F);
             this.LblOptions.ForeColor = System.Drawing.Color.DodgerBlue;
-            this.LblOptions.Location = new System.Drawing.Point(18, 146);
+            this.LblOptions.Location = new System.Drawing.Point(18, 280);
             this.LblOptions.Name = "LblOptions";
             this.LblOptions.Size = new System.Drawing.Size(628, 24);
             this.LblOptions.TabIndex = 8;
@@ -209,7 +209,7 @@ namespace Obsalin
             // 
             this.LblInterval.Font = new System.Drawing.Font("微软雅黑", 11F);
             this.LblInterval.ForeColor = System.Drawing.Color.DodgerBlue;
-            this.LblInterval.Location = new System.Drawing.Point(18, 212);
+            this.LblInterval.Location = new System.Drawing.Point(18, 144);
             this.LblInterval.Name = "LblInterval";
             this.LblInterval.Size = new System.Drawing.Size(628, 24);
             this.LblInterval.TabIndex = 12;

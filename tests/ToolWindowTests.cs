@@ -107,6 +107,8 @@ namespace Obsalin.Tests
                 Control Field(string name) => tool.Find(dialog, name);
                 Assert.Equal("2", tool.On(() => Field("IntervalDetailMin").Text));
                 Assert.Equal("*ads*", tool.On(() => Field("FilterUrls").Text));
+                var options = Field("TabOptions").Controls;
+                Assert.False(tool.On(() => options.OfType<Label>().Any(l => options.OfType<TextBox>().Any(t => l.Bounds.IntersectsWith(t.Bounds)))));
 
                 tool.Click(dialog, "BtnReset");
                 Assert.Equal(new AppSettings().IntervalDetailMax.ToString(), tool.On(() => Field("IntervalDetailMax").Text));
