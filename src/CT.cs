@@ -10,6 +10,7 @@ namespace Obsalin
     {
         public string Start { get; set; } = "Start";
         public string Stop { get; set; } = "Stop";
+        public string GetList { get; set; } = "Get list";
         public string GetDetail { get; set; } = "Get detail";
         public string DetailDataNotFound { get; set; } = "Detail data not found";
         public string DuplicateData { get; set; } = "Duplicate data";

@@ -170,7 +170,7 @@ namespace Obsalin
 							step = 19;
 							Session.Targets.RemoveAll(x => x.Url == lead.Url);
 							Result.AddData(lead);
-							Session.LastUpdate = DateTime.Now;
+							Session.LastUpdate = DateTime.UtcNow;
 							SaveSession(false);
 							((dynamic)FrmMenu).AddResult(Account, Result.Datas.Count.ToString());
 							step = 20;
@@ -191,7 +191,7 @@ namespace Obsalin
 				StopScrape();
 				timerSaveSetting.Enabled = false;
 				Session.LastProcess = ("͇ͫͩʹͨ͡Ͱ͡");
-				Session.LastUpdate = DateTime.Now;
+				Session.LastUpdate = DateTime.UtcNow;
 				SaveSession(false);
 				step = 24;
 				var waitTimeout = 10000;

@@ -89,7 +89,7 @@ namespace Obsalin
             LblOptions.Text = tr.Options;
             IsSaveOnlyHasPhone.Text = tr.IsSaveOnlyHasPhone;
             LblInterval.Text = tr.Interval;
-            LblIntervalList.Text = tr.GetDetail;
+            LblIntervalList.Text = tr.GetList;
             LblIntervalNextPage.Text = tr.NextPage;
             LblIntervalDetail.Text = tr.GetDetail;
             LblSecond1.Text = tr.Seconds;
