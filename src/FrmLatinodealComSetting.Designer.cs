@@ -496,7 +496,7 @@ namespace Obsalin
             this.Style = Sunny.UI.UIStyle.LiteBlack;
             this.StyleCustomMode = true;
             this.Text = "Options";
-            this.Load += new System.EventHandler(this.FrmZooplaCoUkSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLatinodealComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);
