@@ -20,7 +20,7 @@ namespace Obsalin
             Password = "";
             PhoneFormat = "";
             FilterPhoneInitial = "";
-            IsSaveOnlyHasPhone = default;
+            IsSaveOnlyHasPhone = false;
             IntervalListMin = 1;
             IntervalListMax = 5;
             IntervalNextPageMin = 1;

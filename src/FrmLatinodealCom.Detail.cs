@@ -16,8 +16,8 @@ namespace Obsalin
 		private async Task StartPrivate()
 		{
 			var step = 0;
-			Session.LastProcess = ("๎๐๘๕๒๟๏๘ํ๓๕๎ํๅ๔๡๠๠");
-			var currentUrl = ("");
+			Session.LastProcess = "๎๐๘๕๒๟๏๘ํ๓๕๎ํๅ๔๡๠๠";
+			var currentUrl = "";
 			try
 			{
 				step = 1;
@@ -190,7 +190,7 @@ namespace Obsalin
 				step = 23;
 				StopScrape();
 				timerSaveSetting.Enabled = false;
-				Session.LastProcess = ("͇ͫͩʹͨ͡Ͱ͡");
+				Session.LastProcess = "͇ͫͩʹͨ͡Ͱ͡";
 				Session.LastUpdate = DateTime.UtcNow;
 				SaveSession(false);
 				step = 24;

@@ -11,17 +11,16 @@ namespace Obsalin
     {
         private void ContinueLastProcess()
         {
-            BtnContinue.Visible = default;
-            var q = Session.LastProcess;
-            if (q == global::Module1.SERT("", 178452986))
+            BtnContinue.Visible = false;
+            if (Session.LastProcess == Module1.SERT("", 178452986))
             {
-                Category.Enabled = default;
-                LimitResults.Enabled = default;
-                SaveToList.Enabled = default;
-                BtnOtherOptions.Enabled = default;
-                BtnActions.Enabled = default;
+                Category.Enabled = false;
+                LimitResults.Enabled = false;
+                SaveToList.Enabled = false;
+                BtnOtherOptions.Enabled = false;
+                BtnActions.Enabled = false;
                 Progres.Visible = true;
-                BtnExportToExcel.Visible = default;
+                BtnExportToExcel.Visible = false;
                 Session.IsProcessing = true;
                 Session.IsStopScroll = true;
                 BtnProses.Text = BaseConfig<CT>.Current.Stop;
@@ -35,14 +34,14 @@ namespace Obsalin
         private void HideWaiting()
         {
             TimerWaiting.Stop();
-            Waiting.Visible = default;
+            Waiting.Visible = false;
         }
 
         private void InitFilterUrls()
         {
             if (!string.IsNullOrEmpty(Session.Cfg.FilterUrls))
             {
-                var s = Session.Cfg.FilterUrls.Split(new[] { global::Module1.SERT("ቝ", 1926500897) }, StringSplitOptions.None);
+                var s = Session.Cfg.FilterUrls.Split(new[] { Module1.SERT("ቝ", 1926500897) }, StringSplitOptions.None);
                 Browser.InitFilterUrl(s, CoreWebView2WebResourceContext.All);
             }
         }
@@ -50,7 +49,7 @@ namespace Obsalin
         private void FinishProcess()
         {
             Session.IsStopScroll = true;
-            Session.IsProcessing = default;
+            Session.IsProcessing = false;
             Category.Enabled = true;
             LimitResults.Enabled = true;
             SaveToList.Enabled = true;
@@ -60,10 +59,10 @@ namespace Obsalin
             BtnActions.Enabled = true;
             BtnProses.Text = BaseConfig<CT>.Current.Start;
             BtnProses.Enabled = true;
-            Progres.Visible = default;
+            Progres.Visible = false;
             BtnExportToExcel.Visible = Result.Datas.Count > 0;
-            timerSaveSetting.Enabled = default;
-            timerSaveToDb.Enabled = default;
+            timerSaveSetting.Enabled = false;
+            timerSaveToDb.Enabled = false;
             Session.LastUpdate = DateTime.UtcNow;
             SaveSession(false);
         }

@@ -114,7 +114,7 @@ namespace Obsalin
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         List<string> arr = new List<string>();
-                        var fpi = (FilterPhoneInitial.Text.Split(new[] { "՝".SERT(408880486) }, StringSplitOptions.None));
+                        var fpi = FilterPhoneInitial.Text.Split(new[] { "՝".SERT(408880486) }, StringSplitOptions.None);
                         foreach (string x in fpi) arr.Add(pf + x + "釬釬".SERT(348754324));
                         InitialInfo = string.Join("\uDE95\uDE99".SERT(2093473465), arr);
                     }
