@@ -2,12 +2,9 @@ using Mapster;
 using Newtonsoft.Json;
 using Sunny.UI;
 using System;
-using System.ComponentModel;
-using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 
 namespace Obsalin
 {

@@ -1,9 +1,5 @@
 using System;
-using System.Linq;
-using System.Resources;
 using Microsoft.Web.WebView2.Core;
-using Newtonsoft.Json.Linq;
-using Sunny.UI;
 
 namespace Obsalin
 {
