@@ -7,11 +7,11 @@ namespace Obsalin
     public partial class FrmLatinodealComSetting : UIEditForm
     {
         private AppSession Session;
-        private bool SdhInit;
+        private bool IsInitialized;
 
         public FrmLatinodealComSetting(AppSession session)
         {
-            SdhInit = false;
+            IsInitialized = false;
             
             InitializeComponent();
             
@@ -27,13 +27,13 @@ namespace Obsalin
         {
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
 
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsInitialized) SetFilterPhoneInitial();
         }
 
         private void FrmLatinodealComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
-            SdhInit = true;
+            IsInitialized = true;
             SetFilterPhoneInitial();
         }
 
@@ -50,7 +50,7 @@ namespace Obsalin
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsInitialized) SetFilterPhoneInitial();
         }
         
         public void SetCfg(AppSettings cfg)
